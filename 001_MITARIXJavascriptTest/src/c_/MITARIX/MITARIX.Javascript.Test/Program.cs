@@ -7,7 +7,7 @@ namespace MITARIX.Javascript.Test
     {
         static void Main(string[] args)
         {
-            string[] jss = { @"jsLib\mock.js" };
+            string[] jss = { @"jsLib/mock.js" };
            
 
             MITARIX.Framework.Plugins.IPlugin p = new JavaScript.V8.V8ExecuteForThirdPart(jss);//v8
