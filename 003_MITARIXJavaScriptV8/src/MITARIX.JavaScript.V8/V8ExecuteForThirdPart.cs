@@ -41,8 +41,7 @@ namespace MITARIX.JavaScript.V8
 
 		private string ReadFile(string fileFullPath)
 		{
-			var js = File.ReadAllText(fileFullPath, Encoding.UTF8);
-			return js;
+			return File.ReadAllText(fileFullPath, Encoding.UTF8);
 		}
 	}
 }
